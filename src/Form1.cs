@@ -410,6 +410,7 @@ namespace CS_UpdateStock_MC3100_WCF
                     MatNo = ScanData.Substring(fQtyStartIdx, checked(ScanData.Length - fQtyStartIdx));
                     PackQty = checked((int)Math.Round(Conversion.Val(ScanData.Substring(0, 4))));
                     PackWt = checked((int)Math.Round(Conversion.Val(ScanData.Substring(4, fQtyLen))));
+                    Tag = chkType;
                 }
                 else
                 {

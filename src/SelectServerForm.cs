@@ -1,0 +1,34 @@
+using System;
+using System.Windows.Forms;
+
+namespace CS_UpdateStock_MC3100_WCF
+{
+    public partial class SelectServerForm : Form
+    {
+        public SelectServerForm()
+        {
+            Load += SelectServerForm_Load;
+            InitializeComponent();
+        }
+
+        private void SelectServerForm_Load(object sender, EventArgs e)
+        {
+            TxtServer.Text = CS_UpdateStock_MC3100_WCF.My.MyProject.Forms.Form1.DBServer;
+        }
+
+        private void BtnOK_Click(object sender, EventArgs e)
+        {
+            // Host or host:port; Form1 builds the service URL from it.
+            CS_UpdateStock_MC3100_WCF.My.MyProject.Forms.Form1.DBServer = TxtServer.Text;
+            // Painted now, since the calls that follow in Form1 block.
+            CS_UpdateStock_MC3100_WCF.My.MyProject.Forms.WaitDialog.Show();
+            CS_UpdateStock_MC3100_WCF.My.MyProject.Forms.WaitDialog.Refresh();
+            DialogResult = DialogResult.OK;
+        }
+
+        private void BtnCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+        }
+    }
+}
