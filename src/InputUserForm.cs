@@ -30,9 +30,10 @@ namespace CS_UpdateStock_MC3100_WCF
             }
 
             CS_UpdateStock_MC3100_WCF.My.MyProject.Forms.Form1.UserID = TxtUserID.Text;
-            CS_UpdateStock_MC3100_WCF.My.MyProject.Forms.WaitDialog.Show();
-            CS_UpdateStock_MC3100_WCF.My.MyProject.Forms.WaitDialog.Refresh();
             DialogResult = DialogResult.OK;
+            // Hidden first, so that it does not cover the wait dialog while the UI thread blocks.
+            Hide();
+            CS_UpdateStock_MC3100_WCF.My.MyProject.Forms.WaitDialog.Show();
         }
 
         private void BtnCancel_Click(object sender, EventArgs e)

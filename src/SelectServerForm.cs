@@ -20,10 +20,10 @@ namespace CS_UpdateStock_MC3100_WCF
         {
             // Host or host:port; Form1 builds the service URL from it.
             CS_UpdateStock_MC3100_WCF.My.MyProject.Forms.Form1.DBServer = TxtServer.Text;
-            // Painted now, since the calls that follow in Form1 block.
-            CS_UpdateStock_MC3100_WCF.My.MyProject.Forms.WaitDialog.Show();
-            CS_UpdateStock_MC3100_WCF.My.MyProject.Forms.WaitDialog.Refresh();
             DialogResult = DialogResult.OK;
+            // Hidden first, so that it does not cover the wait dialog while the UI thread blocks.
+            Hide();
+            CS_UpdateStock_MC3100_WCF.My.MyProject.Forms.WaitDialog.Show();
         }
 
         private void BtnCancel_Click(object sender, EventArgs e)

@@ -54,7 +54,16 @@ namespace CS_UpdateStock_MC3100_WCF
             [DebuggerNonUserCode]
             get { return _Label1; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set { _Label1 = value; }
+            set {
+                PaintEventHandler value_Paint = Label1_Paint;
+                if (_Label1 != null) {
+                    _Label1.Paint -= value_Paint;
+                }
+                _Label1 = value;
+                if (_Label1 != null) {
+                    _Label1.Paint += value_Paint;
+                }
+            }
         }
     }
 }
