@@ -10,7 +10,6 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using CS_UpdateStock_MC3100_WCF;
 using CS_UpdateStock_MC3100_WCF.My;
 using Xunit;
 
