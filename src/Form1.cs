@@ -326,7 +326,8 @@ namespace CS_UpdateStock_MC3100_WCF
 
         private void BtnDel_Click(object sender, EventArgs e)
         {
-            if (DataGrid1.CurrentRowIndex == -1)
+            // With no rows the grid can still report row 0, so that is no selection either.
+            if (DataGrid1.CurrentRowIndex == -1 | DataGrid1.CurrentRowIndex >= DT_ScanMatNo.Rows.Count)
                 return;
             var dr = ((DataTable)DataGrid1.DataSource).Rows[DataGrid1.CurrentRowIndex];
             dr.Delete();
@@ -358,7 +359,9 @@ namespace CS_UpdateStock_MC3100_WCF
                 string chkType = CheckLabelType(ScanData);
                 string Tag = "";
                 // FG || MC
-                if (Operators.CompareString(chkType, "FG2D", false) == 0)
+                // 2D labels with too few fields for their quantity and weight fall through to the
+                // unknown label message.
+                if (Operators.CompareString(chkType, "FG2D", false) == 0 & ScanData.Split(';').Length > 8)
                 {
                     var PackData = ScanData.Split(Conversions.ToChar(";"));
                     // Pack labels with fewer than 16 fields put the number at field 2 and
@@ -381,7 +384,7 @@ namespace CS_UpdateStock_MC3100_WCF
                         Tag = "FG";
                     }
                 }
-                else if (Operators.CompareString(chkType, "MC2D", false) == 0)
+                else if ((Operators.CompareString(chkType, "MC2D", false) == 0 | Operators.CompareString(chkType, "SEMI2D", false) == 0) & ScanData.Split(';').Length > 7)
                 {
                     var MatData = ScanData.Split(';');
                     MatNo = MatData[1];

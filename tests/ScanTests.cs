@@ -11,6 +11,7 @@ namespace CS_UpdateStock_MC3100_WCF.Tests
         public const string FG2DShort = "PACK2D;x;PK-001;x;x;x;x;12;340";
         public const string FG2DLong = "PACK2D;PK-002;x;x;x;x;x;x;7;90;x;x;x;x;x;x";
         public const string MC2D = "MAT2D;M-100;x;x;x;x;5;120";
+        public const string SEMI2D = "SEMI2D;S-100;x;x;x;x;3;60";
         public const string FG1D = "00100250ABC";
         public const string MC1D = "002000150M-1-2";
 
@@ -23,14 +24,15 @@ namespace CS_UpdateStock_MC3100_WCF.Tests
             using (var app = new App())
             {
                 var form = app.Start("U001");
-                app.Scan(FG2DShort, FG2DLong, MC2D, FG1D, MC1D);
+                app.Scan(FG2DShort, FG2DLong, MC2D, FG1D, MC1D, SEMI2D);
                 Assert.Empty(app.Messages);
                 Assert.Equal(new[] { "1", "FG", "PK-001", "12", "340" }, Row(app.Rows[0]));
                 Assert.Equal(new[] { "2", "FG", "PK-002", "7", "90" }, Row(app.Rows[1]));
                 Assert.Equal(new[] { "3", "MC", "M-100", "5", "120" }, Row(app.Rows[2]));
                 Assert.Equal(new[] { "4", "FG", "ABC", "10", "250" }, Row(app.Rows[3]));
                 Assert.Equal(new[] { "5", "MC", "M-1-2", "20", "150" }, Row(app.Rows[4]));
-                Assert.Equal("2MC", form.LblCountMC.Text);
+                Assert.Equal(new[] { "6", "MC", "S-100", "3", "60" }, Row(app.Rows[5]));
+                Assert.Equal("3MC", form.LblCountMC.Text);
                 Assert.Equal("3FG", form.LblCountFG.Text);
             }
         }
@@ -41,8 +43,9 @@ namespace CS_UpdateStock_MC3100_WCF.Tests
             using (var app = new App())
             {
                 app.Start("U001");
-                app.Scan(FG1D, FG1D, "ABC");
-                Assert.Equal(new[] { "Duplicated Scan.", "Unknow Label Type." }, app.Messages);
+                // 2D labels with too few fields for their quantity and weight are unknown too.
+                app.Scan(FG1D, FG1D, "ABC", "MAT2D;M-9", "PACK2D;x;PK-9");
+                Assert.Equal(new[] { "Duplicated Scan.", "Unknow Label Type.", "Unknow Label Type.", "Unknow Label Type." }, app.Messages);
                 Assert.Equal(1, app.Rows.Count);
             }
         }
@@ -63,6 +66,7 @@ namespace CS_UpdateStock_MC3100_WCF.Tests
 
                 app.Answers.Enqueue(DialogResult.Yes);
                 form.BtnClear.PerformClick();
+                form.BtnDel.PerformClick();
                 Assert.Equal(0, app.Rows.Count);
                 Assert.Equal("0MC", form.LblCountMC.Text);
             }
