@@ -65,9 +65,8 @@ namespace CS_UpdateStock_MC3100_WCF
         {
             try
             {
-                var dtUser = new DataTable();
                 // Each ID is appended. Calling this again would add the same IDs a second time.
-                dtUser = WCFclient.GetUser();
+                var dtUser = WCFclient.GetUser();
                 foreach (DataRow dr in dtUser.Rows)
                     UserList.Add(dr["ID"].ToString());
             }
@@ -81,8 +80,7 @@ namespace CS_UpdateStock_MC3100_WCF
         {
             try
             {
-                var dt = new DataTable();
-                dt = WCFclient.CH_ST_GetStockArea();
+                var dt = WCFclient.CH_ST_GetStockArea();
                 DataRow newRow = dt.NewRow();
                 // A blank first entry makes the initial selection empty until the user picks an
                 // area.
@@ -148,16 +146,12 @@ namespace CS_UpdateStock_MC3100_WCF
 
         private void RearrangeItem(DataTable Dt, string Col)
         {
+            for (int i = 0; i < Dt.Rows.Count; i++)
             {
-                var withBlock = Dt;
-                int loopTo = checked(withBlock.Rows.Count - 1);
-                for (int i = 0, loopTo1 = loopTo; i <= loopTo1; i++)
-                {
-                    // Reading or writing a field of a row still marked Deleted throws, so such
-                    // rows are skipped.
-                    if (Dt.Rows[i].RowState != DataRowState.Deleted)
-                        Dt.Rows[i][Col] = checked(i + 1);
-                }
+                // Reading or writing a field of a row still marked Deleted throws, so such
+                // rows are skipped.
+                if (Dt.Rows[i].RowState != DataRowState.Deleted)
+                    Dt.Rows[i][Col] = checked(i + 1);
             }
         }
 
@@ -165,7 +159,7 @@ namespace CS_UpdateStock_MC3100_WCF
         {
             // The first field before ';' names the 2D label kind. Text without ';' is compared
             // whole.
-            string FirstVal = ScanData.Split(Conversions.ToChar(";"))[0];
+            string FirstVal = ScanData.Split(';')[0];
             if (Operators.CompareString(FirstVal, "PACK2D", false) == 0)
                 return "FG2D";
             if (Operators.CompareString(FirstVal, "MAT2D", false) == 0)
@@ -190,11 +184,9 @@ namespace CS_UpdateStock_MC3100_WCF
             if (chkStr.IndexOf("P") > -1 | chkStr.IndexOf("T") > -1 | chkStr.IndexOf("S") > -1 | chkStr.IndexOf("DA") > -1 | chkStr.IndexOf("DB") > -1 | chkStr.IndexOf("DK") > -1 | chkStr.IndexOf("DE") > -1 | chkStr.IndexOf("DN") > -1)
                 return "FG";
             // MC TYPE
-            var fIdx = -1;
-            var rIdx = -1;
             string strChkList = "-+=*#$_@";
-            fIdx = ScanData.IndexOfAny(strChkList.ToCharArray());
-            rIdx = ScanData.LastIndexOfAny(strChkList.ToCharArray());
+            var fIdx = ScanData.IndexOfAny(strChkList.ToCharArray());
+            var rIdx = ScanData.LastIndexOfAny(strChkList.ToCharArray());
             // Two or more marker characters at different positions mean MC. With one marker or
             // none, the first and last index are equal, and the label is FG.
             if (fIdx != rIdx)
@@ -363,7 +355,7 @@ namespace CS_UpdateStock_MC3100_WCF
                 // unknown label message.
                 if (Operators.CompareString(chkType, "FG2D", false) == 0 & ScanData.Split(';').Length > 8)
                 {
-                    var PackData = ScanData.Split(Conversions.ToChar(";"));
+                    var PackData = ScanData.Split(';');
                     // Pack labels with fewer than 16 fields put the number at field 2 and
                     // qty/weight at 7/8. Longer ones shift this to 1 and 8/9.
                     if (PackData.Length < 16)
