@@ -386,25 +386,25 @@ namespace CS_UpdateStock_MC3100_WCF
                 }
                 else if (Operators.CompareString(chkType, "FG", false) == 0 | Operators.CompareString(chkType, "MC", false) == 0)
                 {
-                    int fQtyStartIdx;
-                    int fQtyLen;
+                    int matNoStartIdx;
+                    int wtLen;
                     if (Operators.CompareString(chkType, "MC", false) == 0)
                     {
-                        fQtyStartIdx = 9;
-                        fQtyLen = 5;
+                        matNoStartIdx = 9;
+                        wtLen = 5;
                     }
                     else
                     {
-                        fQtyStartIdx = 8;
-                        fQtyLen = 4;
+                        matNoStartIdx = 8;
+                        wtLen = 4;
                     }
 
                     // The fixed layout is 4 quantity characters, then weight, then the number. For
                     // FG, "00100250ABC" gives qty 10, weight 250 and number "ABC" from index 8. MC
                     // uses a 5-character weight and starts the number at 9.
-                    MatNo = ScanData.Substring(fQtyStartIdx, checked(ScanData.Length - fQtyStartIdx));
+                    MatNo = ScanData.Substring(matNoStartIdx, checked(ScanData.Length - matNoStartIdx));
                     PackQty = checked((int)Math.Round(Conversion.Val(ScanData.Substring(0, 4))));
-                    PackWt = checked((int)Math.Round(Conversion.Val(ScanData.Substring(4, fQtyLen))));
+                    PackWt = checked((int)Math.Round(Conversion.Val(ScanData.Substring(4, wtLen))));
                     Tag = chkType;
                 }
                 else
